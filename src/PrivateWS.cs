@@ -584,10 +584,23 @@ namespace ContentCentralWS {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.3dcontentcentral.com/Content/LogCCUsage", RequestNamespace="http://www.3dcontentcentral.com/Content", ResponseNamespace="http://www.3dcontentcentral.com/Content", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool LogCCUsage(string sessionId, string ccuser) {
+            object[] results = this.Invoke("LogCCUsage", new object[] {
+                        sessionId,
+                        ccuser});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult BeginLogCCUsage(string sessionId, string ccuser, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("LogCCUsage", new object[] {
                         sessionId,
                         ccuser}, callback, asyncState);
+        }
+        
+        public bool EndLogCCUsage(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void LogCCUsageAsync(string sessionId, string ccuser, object userState) {
@@ -652,6 +665,17 @@ namespace ContentCentralWS {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.3dcontentcentral.com/Content/UserConfirmation", RequestNamespace="http://www.3dcontentcentral.com/Content", ResponseNamespace="http://www.3dcontentcentral.com/Content", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool UserConfirmation(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool confirm, string sourceproduct, string sourcecatalog) {
+            object[] results = this.Invoke("UserConfirmation", new object[] {
+                        username,
+                        set,
+                        confirm,
+                        sourceproduct,
+                        sourcecatalog});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult BeginUserConfirmation(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool confirm, string sourceproduct, string sourcecatalog, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("UserConfirmation", new object[] {
                         username,
@@ -659,6 +683,11 @@ namespace ContentCentralWS {
                         confirm,
                         sourceproduct,
                         sourcecatalog}, callback, asyncState);
+        }
+        
+        public bool EndUserConfirmation(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void UserConfirmationAsync(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool confirm, string sourceproduct, string sourcecatalog, object userState) {
@@ -729,12 +758,27 @@ namespace ContentCentralWS {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.3dcontentcentral.com/Content/UserEmailChange", RequestNamespace="http://www.3dcontentcentral.com/Content", ResponseNamespace="http://www.3dcontentcentral.com/Content", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UserEmailChange(string emailold, string emailnew, string sourceproduct, string sourcecatalog) {
+            object[] results = this.Invoke("UserEmailChange", new object[] {
+                        emailold,
+                        emailnew,
+                        sourceproduct,
+                        sourcecatalog});
+            return ((string)(results[0]));
+        }
+        
         public System.IAsyncResult BeginUserEmailChange(string emailold, string emailnew, string sourceproduct, string sourcecatalog, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("UserEmailChange", new object[] {
                         emailold,
                         emailnew,
                         sourceproduct,
                         sourcecatalog}, callback, asyncState);
+        }
+        
+        public string EndUserEmailChange(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
         }
         
         public void UserEmailChangeAsync(string emailold, string emailnew, string sourceproduct, string sourcecatalog, object userState) {
@@ -870,6 +914,20 @@ namespace ContentCentralWS {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.3dcontentcentral.com/Content/UserSendPasswdReminder", RequestNamespace="http://www.3dcontentcentral.com/Content", ResponseNamespace="http://www.3dcontentcentral.com/Content", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UserSendPasswdReminder(string username, string sourceproduct, string sourcecatalog, string sender, string display, string subject, string body1, string body2) {
+            object[] results = this.Invoke("UserSendPasswdReminder", new object[] {
+                        username,
+                        sourceproduct,
+                        sourcecatalog,
+                        sender,
+                        display,
+                        subject,
+                        body1,
+                        body2});
+            return ((string)(results[0]));
+        }
+        
         public System.IAsyncResult BeginUserSendPasswdReminder(string username, string sourceproduct, string sourcecatalog, string sender, string display, string subject, string body1, string body2, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("UserSendPasswdReminder", new object[] {
                         username,
@@ -880,6 +938,11 @@ namespace ContentCentralWS {
                         subject,
                         body1,
                         body2}, callback, asyncState);
+        }
+        
+        public string EndUserSendPasswdReminder(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
         }
         
         public void UserSendPasswdReminderAsync(string username, string sourceproduct, string sourcecatalog, string sender, string display, string subject, string body1, string body2, object userState) {
@@ -908,6 +971,17 @@ namespace ContentCentralWS {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.3dcontentcentral.com/Content/UserSetContactBySupplier", RequestNamespace="http://www.3dcontentcentral.com/Content", ResponseNamespace="http://www.3dcontentcentral.com/Content", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool UserSetContactBySupplier(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool value, string sourceproduct, string sourcecatalog) {
+            object[] results = this.Invoke("UserSetContactBySupplier", new object[] {
+                        username,
+                        set,
+                        value,
+                        sourceproduct,
+                        sourcecatalog});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult BeginUserSetContactBySupplier(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool value, string sourceproduct, string sourcecatalog, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("UserSetContactBySupplier", new object[] {
                         username,
@@ -915,6 +989,11 @@ namespace ContentCentralWS {
                         value,
                         sourceproduct,
                         sourcecatalog}, callback, asyncState);
+        }
+        
+        public bool EndUserSetContactBySupplier(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void UserSetContactBySupplierAsync(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool value, string sourceproduct, string sourcecatalog, object userState) {
@@ -942,6 +1021,734 @@ namespace ContentCentralWS {
         
         public new void CancelAsync(object userState) {
             base.CancelAsync(userState);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    public enum CCSurveyCompanySortOrder {
+        
+        Name,
+        
+        Votes,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    public partial class ICCSurveyCompany {
+        
+        private int idField;
+        
+        private string nameField;
+        
+        private int votesField;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public int votes {
+            get {
+                return this.votesField;
+            }
+            set {
+                this.votesField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    public enum eLanguage {
+        
+        English,
+        
+        German,
+        
+        French,
+        
+        Italian,
+        
+        Spanish,
+        
+        Japanese,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ISupplierCategoryList))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ILiveCatalog))]
+    public partial class ISupplier {
+        
+        private int catalogIdField;
+        
+        private string nameField;
+        
+        public int catalogId {
+            get {
+                return this.catalogIdField;
+            }
+            set {
+                this.catalogIdField = value;
+            }
+        }
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    public partial class ILiveCatalog : ISupplier {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    public partial class ISupplierCategoryList : ISupplier {
+        
+        private ISupplierCategory[] categoriesField;
+        
+        public ISupplierCategory[] categories {
+            get {
+                return this.categoriesField;
+            }
+            set {
+                this.categoriesField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    public partial class ISupplierCategory {
+        
+        private int categoryIdField;
+        
+        private int catalogIdField;
+        
+        private string nameField;
+        
+        private ISearchItem[] itemsField;
+        
+        public int categoryId {
+            get {
+                return this.categoryIdField;
+            }
+            set {
+                this.categoryIdField = value;
+            }
+        }
+        
+        public int catalogId {
+            get {
+                return this.catalogIdField;
+            }
+            set {
+                this.catalogIdField = value;
+            }
+        }
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public ISearchItem[] items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    public partial class ISearchItem {
+        
+        private int idField;
+        
+        private int catalogIdField;
+        
+        private string nameField;
+        
+        private System.DateTime publishedField;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public int catalogId {
+            get {
+                return this.catalogIdField;
+            }
+            set {
+                this.catalogIdField = value;
+            }
+        }
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public System.DateTime published {
+            get {
+                return this.publishedField;
+            }
+            set {
+                this.publishedField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    public partial class ISearchResults {
+        
+        private int totalField;
+        
+        private ISearchItem[] itemsField;
+        
+        public int total {
+            get {
+                return this.totalField;
+            }
+            set {
+                this.totalField = value;
+            }
+        }
+        
+        public ISearchItem[] items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    public partial class ISupplierDisSettings {
+        
+        private ISupplier[] suppliersField;
+        
+        public ISupplier[] suppliers {
+            get {
+                return this.suppliersField;
+            }
+            set {
+                this.suppliersField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.3dcontentcentral.com/Content")]
+    public partial class IUserLoginValues {
+        
+        private string sessionidField;
+        
+        private string emailField;
+        
+        public string sessionid {
+            get {
+                return this.sessionidField;
+            }
+            set {
+                this.sessionidField = value;
+            }
+        }
+        
+        public string email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void GetCCSurveyCompaniesCompletedEventHandler(object sender, GetCCSurveyCompaniesCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCCSurveyCompaniesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetCCSurveyCompaniesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ICCSurveyCompany[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ICCSurveyCompany[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void GetKeywordsCompletedEventHandler(object sender, GetKeywordsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetKeywordsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetKeywordsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Xml.XmlNode Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Xml.XmlNode)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void GetLiveCatalogCompletedEventHandler(object sender, GetLiveCatalogCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetLiveCatalogCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetLiveCatalogCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ILiveCatalog[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ILiveCatalog[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void GetRecentModelsCompletedEventHandler(object sender, GetRecentModelsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetRecentModelsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRecentModelsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ISearchItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ISearchItem[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void GetRecentModelsByTimeSpanCompletedEventHandler(object sender, GetRecentModelsByTimeSpanCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetRecentModelsByTimeSpanCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRecentModelsByTimeSpanCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ISearchItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ISearchItem[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void GetSupplierCategoryCompletedEventHandler(object sender, GetSupplierCategoryCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSupplierCategoryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSupplierCategoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ISupplierCategory Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ISupplierCategory)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void GetSupplierCategoriesCompletedEventHandler(object sender, GetSupplierCategoriesCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSupplierCategoriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSupplierCategoriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ISupplierCategoryList[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ISupplierCategoryList[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void GetSupplierDisplaySettingsCompletedEventHandler(object sender, GetSupplierDisplaySettingsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSupplierDisplaySettingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSupplierDisplaySettingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ISupplierDisSettings Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ISupplierDisSettings)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void GetSuppliersByKeywordCompletedEventHandler(object sender, GetSuppliersByKeywordCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSuppliersByKeywordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSuppliersByKeywordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ISupplierCategoryList[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ISupplierCategoryList[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void SearchAcrossCatalogsCompletedEventHandler(object sender, SearchAcrossCatalogsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SearchAcrossCatalogsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SearchAcrossCatalogsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ISearchResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ISearchResults)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void SetCCSurveyVotesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void LogCCUsageCompletedEventHandler(object sender, LogCCUsageCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class LogCCUsageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal LogCCUsageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void MasterLoginCompletedEventHandler(object sender, MasterLoginCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MasterLoginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MasterLoginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void UserConfirmationCompletedEventHandler(object sender, UserConfirmationCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UserConfirmationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UserConfirmationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void UserLoginCompletedEventHandler(object sender, UserLoginCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UserLoginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UserLoginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public IUserLoginValues Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((IUserLoginValues)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void UserEmailChangeCompletedEventHandler(object sender, UserEmailChangeCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UserEmailChangeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UserEmailChangeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void UserRegisterCompletedEventHandler(object sender, UserRegisterCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UserRegisterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UserRegisterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void UserSendPasswdReminderCompletedEventHandler(object sender, UserSendPasswdReminderCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UserSendPasswdReminderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UserSendPasswdReminderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void UserSetContactBySupplierCompletedEventHandler(object sender, UserSetContactBySupplierCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UserSetContactBySupplierCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UserSetContactBySupplierCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
         }
     }
 }
