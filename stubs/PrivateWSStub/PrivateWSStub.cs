@@ -88,10 +88,8 @@ namespace ContentCentralWS.Stubs {
             }
             string operation = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
             operation = operation.Substring((operation.LastIndexOf('/') + 1));
-            MemoryStream body = new MemoryStream();
-            XmlWriter writer = XmlWriter.Create(body, new XmlWriterSettings { Encoding = new UTF8Encoding(false) });
-            writer.WriteStartElement("soap", "Envelope", SoapNamespace);
-            writer.WriteStartElement("soap", "Body", SoapNamespace);
+            object result = null;
+            string fault = null;
             try {
                 XmlDocument request = new XmlDocument();
                 request.Load(context.Request.InputStream);
@@ -99,30 +97,34 @@ namespace ContentCentralWS.Stubs {
                 if ((call == null)) {
                     throw new ArgumentException("The request holds no element " + operation);
                 }
-                object result = this.Answer(operation, call);
-                StringWriter text = new StringWriter();
-                using (XmlWriter inner = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true, ConformanceLevel = ConformanceLevel.Fragment })) {
-                    inner.WriteStartElement((operation + "Response"), ServiceNamespace);
-                    if ((result is XElement)) {
-                        inner.WriteStartElement((operation + "Result"), ServiceNamespace);
-                        ((XElement)(result)).WriteTo(inner);
-                        inner.WriteEndElement();
-                    }
-                    else if ((result != null)) {
-                        this.Serializer(operation, result.GetType()).Serialize(inner, result);
-                    }
-                    inner.WriteEndElement();
-                }
-                writer.WriteRaw(text.ToString());
+                result = this.Answer(operation, call);
             }
             catch (Exception e) {
+                fault = e.Message;
+            }
+            MemoryStream body = new MemoryStream();
+            XmlWriter writer = XmlWriter.Create(body, new XmlWriterSettings { Encoding = new UTF8Encoding(false) });
+            writer.WriteStartElement("soap", "Envelope", SoapNamespace);
+            writer.WriteStartElement("soap", "Body", SoapNamespace);
+            if ((fault != null)) {
                 response.StatusCode = 500;
                 writer.WriteStartElement("soap", "Fault", SoapNamespace);
                 writer.WriteElementString("faultcode", "soap:Server");
-                writer.WriteElementString("faultstring", e.Message);
+                writer.WriteElementString("faultstring", fault);
                 writer.WriteElementString("detail", "");
-                writer.WriteEndElement();
             }
+            else {
+                writer.WriteStartElement((operation + "Response"), ServiceNamespace);
+                if ((result is XElement)) {
+                    writer.WriteStartElement((operation + "Result"), ServiceNamespace);
+                    ((XElement)(result)).WriteTo(writer);
+                    writer.WriteEndElement();
+                }
+                else if ((result != null)) {
+                    this.Serializer(operation, result.GetType()).Serialize(writer, result);
+                }
+            }
+            writer.WriteEndElement();
             writer.WriteEndElement();
             writer.WriteEndElement();
             writer.Flush();
