@@ -176,7 +176,7 @@ namespace ContentCentralWS {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.3dcontentcentral.com/Content/GetLiveCatalog", RequestNamespace="http://www.3dcontentcentral.com/Content", ResponseNamespace="http://www.3dcontentcentral.com/Content", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public ILiveCatalog[] GetLiveCatalog(string sessionid, eLanguage language, string enduser, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool debug) {
+        public ILiveCatalog[] GetLiveCatalog(string sessionid, eLanguage language, string enduser, bool debug) {
             object[] results = this.Invoke("GetLiveCatalog", new object[] {
                         sessionid,
                         language,
@@ -185,7 +185,7 @@ namespace ContentCentralWS {
             return ((ILiveCatalog[])(results[0]));
         }
         
-        public System.IAsyncResult BeginGetLiveCatalog(string sessionid, eLanguage language, string enduser, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool debug, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetLiveCatalog(string sessionid, eLanguage language, string enduser, bool debug, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("GetLiveCatalog", new object[] {
                         sessionid,
                         language,
@@ -198,7 +198,7 @@ namespace ContentCentralWS {
             return ((ILiveCatalog[])(results[0]));
         }
         
-        public void GetLiveCatalogAsync(string sessionid, eLanguage language, string enduser, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool debug, object userState) {
+        public void GetLiveCatalogAsync(string sessionid, eLanguage language, string enduser, bool debug, object userState) {
             if ((this.GetLiveCatalogOperationCompleted == null)) {
                 this.GetLiveCatalogOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLiveCatalogOperationCompleted);
             }
@@ -209,7 +209,7 @@ namespace ContentCentralWS {
                         debug}, this.GetLiveCatalogOperationCompleted, userState);
         }
         
-        public void GetLiveCatalogAsync(string sessionid, eLanguage language, string enduser, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool debug) {
+        public void GetLiveCatalogAsync(string sessionid, eLanguage language, string enduser, bool debug) {
             this.GetLiveCatalogAsync(sessionid, language, enduser, debug, null);
         }
         
@@ -398,7 +398,7 @@ namespace ContentCentralWS {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.3dcontentcentral.com/Content/GetSupplierDisplaySettings", RequestNamespace="http://www.3dcontentcentral.com/Content", ResponseNamespace="http://www.3dcontentcentral.com/Content", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public ISupplierDisSettings GetSupplierDisplaySettings(string sessionid, string enduser, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool debug) {
+        public ISupplierDisSettings GetSupplierDisplaySettings(string sessionid, string enduser, bool debug) {
             object[] results = this.Invoke("GetSupplierDisplaySettings", new object[] {
                         sessionid,
                         enduser,
@@ -406,7 +406,7 @@ namespace ContentCentralWS {
             return ((ISupplierDisSettings)(results[0]));
         }
         
-        public System.IAsyncResult BeginGetSupplierDisplaySettings(string sessionid, string enduser, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool debug, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetSupplierDisplaySettings(string sessionid, string enduser, bool debug, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("GetSupplierDisplaySettings", new object[] {
                         sessionid,
                         enduser,
@@ -418,7 +418,7 @@ namespace ContentCentralWS {
             return ((ISupplierDisSettings)(results[0]));
         }
         
-        public void GetSupplierDisplaySettingsAsync(string sessionid, string enduser, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool debug, object userState) {
+        public void GetSupplierDisplaySettingsAsync(string sessionid, string enduser, bool debug, object userState) {
             if ((this.GetSupplierDisplaySettingsOperationCompleted == null)) {
                 this.GetSupplierDisplaySettingsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSupplierDisplaySettingsOperationCompleted);
             }
@@ -428,7 +428,7 @@ namespace ContentCentralWS {
                         debug}, this.GetSupplierDisplaySettingsOperationCompleted, userState);
         }
         
-        public void GetSupplierDisplaySettingsAsync(string sessionid, string enduser, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool debug) {
+        public void GetSupplierDisplaySettingsAsync(string sessionid, string enduser, bool debug) {
             this.GetSupplierDisplaySettingsAsync(sessionid, enduser, debug, null);
         }
         
@@ -485,7 +485,7 @@ namespace ContentCentralWS {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.3dcontentcentral.com/Content/SearchAcrossCatalogs", RequestNamespace="http://www.3dcontentcentral.com/Content", ResponseNamespace="http://www.3dcontentcentral.com/Content", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public ISearchResults SearchAcrossCatalogs(string sessionid, string searchterm, int totallimit, int pagesize, int pagenumber, eLanguage language, int filtercatalogid, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool excludeFlag) {
+        public ISearchResults SearchAcrossCatalogs(string sessionid, string searchterm, int totallimit, int pagesize, int pagenumber, eLanguage language, int filtercatalogid, bool excludeFlag) {
             object[] results = this.Invoke("SearchAcrossCatalogs", new object[] {
                         sessionid,
                         searchterm,
@@ -498,7 +498,7 @@ namespace ContentCentralWS {
             return ((ISearchResults)(results[0]));
         }
         
-        public System.IAsyncResult BeginSearchAcrossCatalogs(string sessionid, string searchterm, int totallimit, int pagesize, int pagenumber, eLanguage language, int filtercatalogid, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool excludeFlag, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginSearchAcrossCatalogs(string sessionid, string searchterm, int totallimit, int pagesize, int pagenumber, eLanguage language, int filtercatalogid, bool excludeFlag, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("SearchAcrossCatalogs", new object[] {
                         sessionid,
                         searchterm,
@@ -515,7 +515,7 @@ namespace ContentCentralWS {
             return ((ISearchResults)(results[0]));
         }
         
-        public void SearchAcrossCatalogsAsync(string sessionid, string searchterm, int totallimit, int pagesize, int pagenumber, eLanguage language, int filtercatalogid, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool excludeFlag, object userState) {
+        public void SearchAcrossCatalogsAsync(string sessionid, string searchterm, int totallimit, int pagesize, int pagenumber, eLanguage language, int filtercatalogid, bool excludeFlag, object userState) {
             if ((this.SearchAcrossCatalogsOperationCompleted == null)) {
                 this.SearchAcrossCatalogsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSearchAcrossCatalogsOperationCompleted);
             }
@@ -530,7 +530,7 @@ namespace ContentCentralWS {
                         excludeFlag}, this.SearchAcrossCatalogsOperationCompleted, userState);
         }
         
-        public void SearchAcrossCatalogsAsync(string sessionid, string searchterm, int totallimit, int pagesize, int pagenumber, eLanguage language, int filtercatalogid, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool excludeFlag) {
+        public void SearchAcrossCatalogsAsync(string sessionid, string searchterm, int totallimit, int pagesize, int pagenumber, eLanguage language, int filtercatalogid, bool excludeFlag) {
             this.SearchAcrossCatalogsAsync(sessionid, searchterm, totallimit, pagesize, pagenumber, language, filtercatalogid, excludeFlag, null);
         }
         
@@ -666,7 +666,7 @@ namespace ContentCentralWS {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.3dcontentcentral.com/Content/UserConfirmation", RequestNamespace="http://www.3dcontentcentral.com/Content", ResponseNamespace="http://www.3dcontentcentral.com/Content", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool UserConfirmation(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool confirm, string sourceproduct, string sourcecatalog) {
+        public bool UserConfirmation(string username, bool set, bool confirm, string sourceproduct, string sourcecatalog) {
             object[] results = this.Invoke("UserConfirmation", new object[] {
                         username,
                         set,
@@ -676,7 +676,7 @@ namespace ContentCentralWS {
             return ((bool)(results[0]));
         }
         
-        public System.IAsyncResult BeginUserConfirmation(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool confirm, string sourceproduct, string sourcecatalog, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginUserConfirmation(string username, bool set, bool confirm, string sourceproduct, string sourcecatalog, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("UserConfirmation", new object[] {
                         username,
                         set,
@@ -690,7 +690,7 @@ namespace ContentCentralWS {
             return ((bool)(results[0]));
         }
         
-        public void UserConfirmationAsync(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool confirm, string sourceproduct, string sourcecatalog, object userState) {
+        public void UserConfirmationAsync(string username, bool set, bool confirm, string sourceproduct, string sourcecatalog, object userState) {
             if ((this.UserConfirmationOperationCompleted == null)) {
                 this.UserConfirmationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserConfirmationOperationCompleted);
             }
@@ -702,7 +702,7 @@ namespace ContentCentralWS {
                         sourcecatalog}, this.UserConfirmationOperationCompleted, userState);
         }
         
-        public void UserConfirmationAsync(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool confirm, string sourceproduct, string sourcecatalog) {
+        public void UserConfirmationAsync(string username, bool set, bool confirm, string sourceproduct, string sourcecatalog) {
             this.UserConfirmationAsync(username, set, confirm, sourceproduct, sourcecatalog, null);
         }
         
@@ -972,7 +972,7 @@ namespace ContentCentralWS {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.3dcontentcentral.com/Content/UserSetContactBySupplier", RequestNamespace="http://www.3dcontentcentral.com/Content", ResponseNamespace="http://www.3dcontentcentral.com/Content", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool UserSetContactBySupplier(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool value, string sourceproduct, string sourcecatalog) {
+        public bool UserSetContactBySupplier(string username, bool set, bool value, string sourceproduct, string sourcecatalog) {
             object[] results = this.Invoke("UserSetContactBySupplier", new object[] {
                         username,
                         set,
@@ -982,7 +982,7 @@ namespace ContentCentralWS {
             return ((bool)(results[0]));
         }
         
-        public System.IAsyncResult BeginUserSetContactBySupplier(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool value, string sourceproduct, string sourcecatalog, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginUserSetContactBySupplier(string username, bool set, bool value, string sourceproduct, string sourcecatalog, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("UserSetContactBySupplier", new object[] {
                         username,
                         set,
@@ -996,7 +996,7 @@ namespace ContentCentralWS {
             return ((bool)(results[0]));
         }
         
-        public void UserSetContactBySupplierAsync(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool value, string sourceproduct, string sourcecatalog, object userState) {
+        public void UserSetContactBySupplierAsync(string username, bool set, bool value, string sourceproduct, string sourcecatalog, object userState) {
             if ((this.UserSetContactBySupplierOperationCompleted == null)) {
                 this.UserSetContactBySupplierOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserSetContactBySupplierOperationCompleted);
             }
@@ -1008,7 +1008,7 @@ namespace ContentCentralWS {
                         sourcecatalog}, this.UserSetContactBySupplierOperationCompleted, userState);
         }
         
-        public void UserSetContactBySupplierAsync(string username, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool value, string sourceproduct, string sourcecatalog) {
+        public void UserSetContactBySupplierAsync(string username, bool set, bool value, string sourceproduct, string sourcecatalog) {
             this.UserSetContactBySupplierAsync(username, set, value, sourceproduct, sourcecatalog, null);
         }
         
