@@ -1,5 +1,5 @@
-// One test for each job of PrivateWS, called as a caller does, against the stand-in service of
-// stubs/ started in this process; then the error paths that the jobs rest on.
+// One test for each operation of PrivateWS, called as a caller does, against the stand-in service of
+// stubs/ started in this process; then the error paths that the operations rest on.
 namespace ContentCentralWS.Tests {
     using System;
     using System.Linq;
